@@ -1767,5 +1767,33 @@ namespace KERNELLib
 			Finalize();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// The cleanup that Dispose runs. Under the same lock as add and remove, every listed sink is
+		/// unadvised by its cookie and the open connection point is released; both fields are then
+		/// null, as after the last removal, so a second call does nothing.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (IMapEvents2_SinkHelper sinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
 	}
 }

@@ -45,6 +45,28 @@ namespace KERNELLib
         }
 
         /// <summary>
+        /// The cleanup that Dispose runs. Under the same lock as add and remove, every listed sink is
+        /// unadvised by its cookie and the open connection point is released; both fields are then
+        /// null, as after the last removal, so a second call does nothing.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IMapEvents4_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// Called only under the lock and only while m_ConnectionPoint is null. If
         /// FindConnectionPoint fails, its error surfaces as an exception before either field is
         /// set. Both fields then stay null and the next add retries.

@@ -991,6 +991,28 @@ namespace KERNELLib
             // repeated during garbage collection.
             GC.SuppressFinalize((object)this);
         }
+
+        /// <summary>
+        /// The cleanup that Dispose runs. Under the same lock as add and remove, every listed sink is
+        /// unadvised by its cookie and the open connection point is released; both fields are then
+        /// null, as after the last removal, so a second call does nothing.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IMapEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
     #endregion
 }

@@ -355,6 +355,28 @@ namespace KERNELLib
             this.Finalize();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// The cleanup that Dispose runs. Under the same lock as add and remove, every listed sink is
+        /// unadvised by its cookie and the open connection point is released; both fields are then
+        /// null, as after the last removal, so a second call does nothing.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (IMapPrintEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]

@@ -2902,5 +2902,75 @@ namespace KERNELLib {
                                                   [System.Runtime.InteropServices.OptionalAttribute()]
                                                   [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] 
                                                   string bstrPassword);
+        
+        /// <summary>
+        /// The add_ and remove_ pairs of IMapControlEvents_Event. The runtime routes them to the
+        /// IMapControlEvents_EventProvider that the interface's ComEventInterface names.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnBeginPaint(IMapControlEvents_OnBeginPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnBeginPaint(IMapControlEvents_OnBeginPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnContinuePaint(IMapControlEvents_OnContinuePaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnContinuePaint(IMapControlEvents_OnContinuePaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnNextLayerPaint(IMapControlEvents_OnNextLayerPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnNextLayerPaint(IMapControlEvents_OnNextLayerPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnEndPaint(IMapControlEvents_OnEndPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnEndPaint(IMapControlEvents_OnEndPaintEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLayerInserted(IMapControlEvents_OnLayerInsertedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLayerInserted(IMapControlEvents_OnLayerInsertedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLayerRemoved(IMapControlEvents_OnLayerRemovedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLayerRemoved(IMapControlEvents_OnLayerRemovedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnLogicalRectChanged(IMapControlEvents_OnLogicalRectChangedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnLogicalRectChanged(IMapControlEvents_OnLogicalRectChangedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnNavigationChanged(IMapControlEvents_OnNavigationChangedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnNavigationChanged(IMapControlEvents_OnNavigationChangedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPopupMenuCreated(IMapControlEvents_OnPopupMenuCreatedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPopupMenuCreated(IMapControlEvents_OnPopupMenuCreatedEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnPopupMenuCommand(IMapControlEvents_OnPopupMenuCommandEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnPopupMenuCommand(IMapControlEvents_OnPopupMenuCommandEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnMouseAction(IMapControlEvents_OnMouseActionEventHandler value);
+        
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnMouseAction(IMapControlEvents_OnMouseActionEventHandler value);
     }
 }

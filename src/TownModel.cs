@@ -1,0 +1,15 @@
+namespace KERNELLib
+{
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// The creatable face of TownModelClass: it carries the Guid of the class's default interface,
+    /// and CoClass makes new TownModel() create a TownModelClass. It has no members of its own.
+    /// </summary>
+    [ComImport]
+    [Guid("D62830B3-FCBE-4B12-B108-2768CA6A36B2")]
+    [CoClass(typeof(TownModelClass))]
+    public interface TownModel : ILayerModel
+    {
+    }
+}
