@@ -12,14 +12,15 @@ namespace KERNELLib.Example
     {
         static int Main(string[] args)
         {
-            int[] numbers = new int[5];
-            if (args.Length < 5 || !Array.TrueForAll(args, a => int.TryParse(a, out _)))
+            int[] numbers = new int[args.Length];
+            bool valid = args.Length >= 5;
+            for (int i = 0; i < args.Length; i++)
+                valid &= int.TryParse(args[i], out numbers[i]);
+            if (!valid)
             {
                 Console.Error.WriteLine("usage: KERNELLib.Example.exe LEFT TOP RIGHT BOTTOM MENU (whole numbers)");
                 return 2;
             }
-            for (int i = 0; i < 5; i++)
-                numbers[i] = int.Parse(args[i]);
 
             var engine = new StandInEngine();
             // The provider that the runtime creates for a program that subscribes on a map control.

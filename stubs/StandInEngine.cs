@@ -29,13 +29,11 @@ namespace KERNELLib.Stubs
 
         readonly StandInComObject container;
         readonly Dictionary<Guid, ConnectionPoint> points = new Dictionary<Guid, ConnectionPoint>();
-        readonly DelegateFindConnectionPoint findConnectionPoint;
 
         public StandInEngine()
         {
-            findConnectionPoint = FindConnectionPoint;
             // IConnectionPointContainer: EnumConnectionPoints, FindConnectionPoint.
-            container = new StandInComObject(IID_IConnectionPointContainer, new DelegateOutPointer(NotImplemented), findConnectionPoint);
+            container = new StandInComObject(IID_IConnectionPointContainer, new DelegateOutPointer(NotImplemented), new DelegateFindConnectionPoint(FindConnectionPoint));
         }
 
         /// <summary>
@@ -115,19 +113,13 @@ namespace KERNELLib.Stubs
             internal readonly SortedDictionary<int, IntPtr> Sinks = new SortedDictionary<int, IntPtr>();
             internal readonly StandInComObject Com;
             int lastCookie;
-            readonly DelegateOutGuid getConnectionInterface;
-            readonly DelegateAdvise advise;
-            readonly DelegateUnadvise unadvise;
 
             internal ConnectionPoint(Guid iid)
             {
                 Iid = iid;
-                getConnectionInterface = GetConnectionInterface;
-                advise = Advise;
-                unadvise = Unadvise;
                 // IConnectionPoint: GetConnectionInterface, GetConnectionPointContainer, Advise,
                 // Unadvise, EnumConnections.
-                Com = new StandInComObject(IID_IConnectionPoint, getConnectionInterface, new DelegateOutPointer(NotImplemented), advise, unadvise, new DelegateOutPointer(NotImplemented));
+                Com = new StandInComObject(IID_IConnectionPoint, new DelegateOutGuid(GetConnectionInterface), new DelegateOutPointer(NotImplemented), new DelegateAdvise(Advise), new DelegateUnadvise(Unadvise), new DelegateOutPointer(NotImplemented));
             }
 
             int GetConnectionInterface(IntPtr self, out Guid iid)
@@ -171,6 +163,7 @@ namespace KERNELLib.Stubs
             internal readonly IntPtr Pointer;
             internal int References = 1;
             readonly Guid iid;
+            // Keeps the slots' delegates alive as long as the vtable points at them.
             readonly Delegate[] slots;
 
             internal StandInComObject(Guid iid, params Delegate[] methods)

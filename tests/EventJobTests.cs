@@ -17,8 +17,13 @@ namespace KERNELLib.Tests
         /// </summary>
         internal static T Provider<T>(StandInEngine engine)
         {
-            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(T), typeof(ComEventInterfaceAttribute));
-            return (T)Activator.CreateInstance(attribute.EventProvider, engine.Container);
+            return (T)Provider(typeof(T), engine);
+        }
+
+        internal static object Provider(Type eventInterface, StandInEngine engine)
+        {
+            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+            return Activator.CreateInstance(attribute.EventProvider, engine.Container);
         }
 
         static void AssertClosed(StandInEngine engine, Type source)

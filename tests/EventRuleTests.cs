@@ -108,10 +108,8 @@ namespace KERNELLib.Tests
         public void DisposeUnadvisesEverySinkAndReleasesThePoint(Type eventInterface)
         {
             var engine = new StandInEngine();
-            var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
-            var idle = (IDisposable)Activator.CreateInstance(attribute.EventProvider, engine.Container);
-            idle.Dispose();
-            var provider = Activator.CreateInstance(attribute.EventProvider, engine.Container);
+            ((IDisposable)EventJobTests.Provider(eventInterface, engine)).Dispose();
+            var provider = EventJobTests.Provider(eventInterface, engine);
             foreach (MethodInfo add in eventInterface.GetMethods().Where(m => m.Name.StartsWith("add_")).Take(2))
             {
                 Type handler = add.GetParameters()[0].ParameterType;
@@ -124,7 +122,8 @@ namespace KERNELLib.Tests
             ((IDisposable)provider).Dispose();
 
             Assert.Equal(0, engine.AdvisedSinks);
-            Assert.Equal(0, engine.References(attribute.SourceInterface));
+            var source = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(eventInterface, typeof(ComEventInterfaceAttribute));
+            Assert.Equal(0, engine.References(source.SourceInterface));
         }
     }
 }
