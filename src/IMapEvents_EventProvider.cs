@@ -984,34 +984,35 @@ namespace KERNELLib
             this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
         }
 
-        public void Dispose()
-        {
-            this.Finalize();
-            // Once cleanup has run here, the finalizer is suppressed so the same work is not
-            // repeated during garbage collection.
-            GC.SuppressFinalize((object)this);
-        }
-
         /// <summary>
         /// The cleanup that Dispose runs. Under the same lock as add and remove, every listed sink is
         /// unadvised by its cookie and the open connection point is released; both fields are then
         /// null, as after the last removal, so a second call does nothing.
         /// </summary>
-        public void Finalize()
+        private void ReleaseAllSinks()
         {
             lock (this)
             {
-                if (m_ConnectionPoint != null)
+                if (m_ConnectionPoint == null)
+                    return;
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; index < count; ++index)
                 {
-                    foreach (IMapEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
-                    {
-                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                    }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                    m_ConnectionPoint = null;
-                    m_aEventSinkHelpers = null;
+                    IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
+                    m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
             }
+        }
+
+        public void Dispose()
+        {
+            this.ReleaseAllSinks();
+            // Once cleanup has run here, the finalizer is suppressed so the same work is not
+            // repeated during garbage collection.
+            GC.SuppressFinalize((object)this);
         }
     }
     #endregion
