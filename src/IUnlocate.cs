@@ -8,6 +8,7 @@ namespace KERNELLib;
 /// unchanged.
 /// </summary>
 [ComImport]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 [TypeLibType(TypeLibTypeFlags.FDispatchable
            | TypeLibTypeFlags.FNonExtensible)]
 [Guid("0EB70601-16DC-4646-8ACA-509CCF37A9CF")]
