@@ -896,7 +896,7 @@ namespace KERNELLib
 		{
 			// Runs the finalization cleanup directly, then suppresses the finalizer so that
 			// cleanup does not run a second time.
-			this.Finalize();
+			this.ReleaseAllSinks();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -905,7 +905,7 @@ namespace KERNELLib
 		/// unadvised by its cookie and the open connection point is released; both fields are then
 		/// null, as after the last removal, so a second call does nothing.
 		/// </summary>
-		public void Finalize()
+		private void ReleaseAllSinks()
 		{
 			System.Threading.Monitor.Enter(this);
 

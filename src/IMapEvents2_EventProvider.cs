@@ -1764,7 +1764,7 @@ namespace KERNELLib
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			ReleaseAllSinks();
 			GC.SuppressFinalize(this);
 		}
 
@@ -1773,7 +1773,7 @@ namespace KERNELLib
 		/// unadvised by its cookie and the open connection point is released; both fields are then
 		/// null, as after the last removal, so a second call does nothing.
 		/// </summary>
-		public void Finalize()
+		private void ReleaseAllSinks()
 		{
 			System.Threading.Monitor.Enter(this);
 

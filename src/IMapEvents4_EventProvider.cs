@@ -40,7 +40,7 @@ namespace KERNELLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseAllSinks();
             GC.SuppressFinalize(this);
         }
 
@@ -49,7 +49,7 @@ namespace KERNELLib
         /// unadvised by its cookie and the open connection point is released; both fields are then
         /// null, as after the last removal, so a second call does nothing.
         /// </summary>
-        public void Finalize()
+        private void ReleaseAllSinks()
         {
             lock (this)
             {

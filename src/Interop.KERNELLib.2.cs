@@ -1293,7 +1293,7 @@ namespace KERNELLib
         {
             // Runs the finalizer now, on the calling thread, instead of waiting for the garbage
             // collector.
-            this.Finalize();
+            this.ReleaseAllSinks();
             // Keeps the garbage collector from running the finalizer a second time after the
             // explicit call.
             GC.SuppressFinalize(this);
@@ -1304,7 +1304,7 @@ namespace KERNELLib
         /// unadvised by its cookie and the open connection point is released; both fields are then
         /// null, as after the last removal, so a second call does nothing.
         /// </summary>
-        public void Finalize()
+        private void ReleaseAllSinks()
         {
             lock (this)
             {

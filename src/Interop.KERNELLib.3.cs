@@ -352,7 +352,7 @@ namespace KERNELLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.ReleaseAllSinks();
             System.GC.SuppressFinalize(this);
         }
 
@@ -361,7 +361,7 @@ namespace KERNELLib
         /// unadvised by its cookie and the open connection point is released; both fields are then
         /// null, as after the last removal, so a second call does nothing.
         /// </summary>
-        public void Finalize()
+        private void ReleaseAllSinks()
         {
             lock (this)
             {
