@@ -28,84 +28,84 @@ namespace KERNELLib
         //
         // The delegating routines, they delegate to the delegate only if not null.
         //
-        public void OnBeginPaint(mapControl _p1, int _p2, int _p3, bool _p4)
+        public void OnBeginPaint(mapControl mapControl, int hDC, int hDCInfo, bool fPrinting)
         {
             // Each handler is read twice, once for the test and once for the call. A handler
             // cleared between the two reads would be called as null.
             if (m_OnBeginPaintDelegate != null)
-                m_OnBeginPaintDelegate(_p1, _p2, _p3, _p4);
+                m_OnBeginPaintDelegate(mapControl, hDC, hDCInfo, fPrinting);
         }
 
         /// <summary>
         /// The same ref pass-through applies here: a flag the handler changes is what the control
         /// receives. With no handler, the flag goes back unchanged.
         /// </summary>
-        public void OnContinuePaint(mapControl _p1, int _p2, int _p3, bool _p4, ref bool _p5)
+        public void OnContinuePaint(mapControl mapControl, int hDC, int hDCInfo, bool fPrinting, ref bool fContinue)
         {
             if (m_OnContinuePaintDelegate != null)
-                m_OnContinuePaintDelegate(_p1, _p2, _p3, _p4, ref _p5);
+                m_OnContinuePaintDelegate(mapControl, hDC, hDCInfo, fPrinting, ref fContinue);
         }
 
-        public void OnNextLayerPaint(mapControl _p1, ILayer _p2, int _p3, int _p4, int _p5, bool _p6, ref bool _p7)
+        public void OnNextLayerPaint(mapControl mapControl, ILayer layer, int lPriority, int hDC, int hDCInfo, bool fPrinting, ref bool fContinue)
         {
             if (m_OnNextLayerPaintDelegate != null)
-                m_OnNextLayerPaintDelegate(_p1, _p2, _p3, _p4, _p5, _p6, ref _p7);
+                m_OnNextLayerPaintDelegate(mapControl, layer, lPriority, hDC, hDCInfo, fPrinting, ref fContinue);
         }
 
-        public void OnEndPaint(mapControl _p1, int _p2, int _p3, bool _p4, bool _p5)
+        public void OnEndPaint(mapControl mapControl, int hDC, int hDCInfo, bool fPrinting, bool fAborted)
         {
             if (m_OnEndPaintDelegate != null)
-                m_OnEndPaintDelegate(_p1, _p2, _p3, _p4, _p5);
+                m_OnEndPaintDelegate(mapControl, hDC, hDCInfo, fPrinting, fAborted);
         }
 
-        public void OnLayerInserted(mapControl _p1, ILayer _p2)
+        public void OnLayerInserted(mapControl mapControl, ILayer layer)
         {
             if (m_OnLayerInsertedDelegate != null)
-                m_OnLayerInsertedDelegate(_p1, _p2);
+                m_OnLayerInsertedDelegate(mapControl, layer);
         }
 
-        public void OnLayerRemoved(mapControl _p1, ILayer _p2)
+        public void OnLayerRemoved(mapControl mapControl, ILayer layer)
         {
             if (m_OnLayerRemovedDelegate != null)
-                m_OnLayerRemovedDelegate(_p1, _p2);
+                m_OnLayerRemovedDelegate(mapControl, layer);
         }
 
-        public void OnLogicalRectChanged(mapControl _p1, int _p2, int _p3, int _p4, int _p5)
+        public void OnLogicalRectChanged(mapControl mapControl, int left, int top, int right, int bottom)
         {
             if (m_OnLogicalRectChangedDelegate != null)
-                m_OnLogicalRectChangedDelegate(_p1, _p2, _p3, _p4, _p5);
+                m_OnLogicalRectChangedDelegate(mapControl, left, top, right, bottom);
         }
 
-        public void OnNavigationChanged(mapControl _p1)
+        public void OnNavigationChanged(mapControl mapControl)
         {
             if (m_OnNavigationChangedDelegate != null)
-                m_OnNavigationChangedDelegate(_p1);
+                m_OnNavigationChangedDelegate(mapControl);
         }
 
         /// <summary>
         /// The handler can rewrite the ref int, and the new value is returned to the caller.
         /// Without a handler the caller's value is kept.
         /// </summary>
-        public void OnPopupMenuCreated(mapControl _p1, int _p2, ref int _p3)
+        public void OnPopupMenuCreated(mapControl mapControl, int lMenu, ref int lActCommand)
         {
             if (m_OnPopupMenuCreatedDelegate != null)
-                m_OnPopupMenuCreatedDelegate(_p1, _p2, ref _p3);
+                m_OnPopupMenuCreatedDelegate(mapControl, lMenu, ref lActCommand);
         }
 
-        public void OnPopupMenuCommand(mapControl _p1, int _p2, int _p3)
+        public void OnPopupMenuCommand(mapControl mapControl, int lMenu, int lCommand)
         {
             if (m_OnPopupMenuCommandDelegate != null)
-                m_OnPopupMenuCommandDelegate(_p1, _p2, _p3);
+                m_OnPopupMenuCommandDelegate(mapControl, lMenu, lCommand);
         }
 
         /// <summary>
         /// The final ref flag is passed straight through to the handler, so a value the handler
         /// writes reaches the event source. With no handler attached it goes back as it arrived.
         /// </summary>
-        public void OnMouseAction(mapControl _p1, EMouseAction _p2, EPressedButton _p3, bool _p4, bool _p5, bool _p6, bool _p7, int _p8, int _p9, ref bool _p10)
+        public void OnMouseAction(mapControl mapControl, EMouseAction action, EPressedButton button, bool fShiftKeyPressed, bool fCtrlKeyPressed, bool fAltKeyPressed, bool fBeforeInteractors, int x, int y, ref bool fContinue)
         {
             if (m_OnMouseActionDelegate != null)
-                m_OnMouseActionDelegate(_p1, _p2, _p3, _p4, _p5, _p6, _p7, _p8, _p9, ref _p10);
+                m_OnMouseActionDelegate(mapControl, action, button, fShiftKeyPressed, fCtrlKeyPressed, fAltKeyPressed, fBeforeInteractors, x, y, ref fContinue);
         }
 
         /// <summary>

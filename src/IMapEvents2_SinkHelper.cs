@@ -53,9 +53,9 @@ namespace KERNELLib {
         /// Every dispatch method follows one pattern: call the delegate if it is set, otherwise do
         /// nothing. The return after the call ends the method early and has no other effect.
         /// </summary>
-        public void OnInsertMapModels(IMapPresenterManager a) {
+        public void OnInsertMapModels(IMapPresenterManager mapPresenterManager) {
 			if ((m_OnInsertMapModelsDelegate != null)) {
-				m_OnInsertMapModelsDelegate(a);
+				m_OnInsertMapModelsDelegate(mapPresenterManager);
 				return;
 			}
 		}
@@ -71,16 +71,16 @@ namespace KERNELLib {
 			}
 		}
         
-        public void OnLayerPresenterInserted(ILayerPresenter a) {
+        public void OnLayerPresenterInserted(ILayerPresenter layerPresenter) {
 			if ((m_OnLayerPresenterInsertedDelegate != null)) {
-				m_OnLayerPresenterInsertedDelegate(a);
+				m_OnLayerPresenterInsertedDelegate(layerPresenter);
 				return;
 			}
 		}
         
-        public void OnLayerPresenterRemoved(ILayerPresenter a) {
+        public void OnLayerPresenterRemoved(ILayerPresenter layerPresenter) {
 			if ((m_OnLayerPresenterRemovedDelegate != null)) {
-				m_OnLayerPresenterRemovedDelegate(a);
+				m_OnLayerPresenterRemovedDelegate(layerPresenter);
 				return;
 			}
 		}
@@ -92,16 +92,16 @@ namespace KERNELLib {
 			}
 		}
         
-        public void OnLayerModelInserted(ILayerModel a, IMapModel b) {
+        public void OnLayerModelInserted(ILayerModel layerModel, IMapModel mapModel) {
 			if ((m_OnLayerModelInsertedDelegate != null)) {
-				m_OnLayerModelInsertedDelegate(a, b);
+				m_OnLayerModelInsertedDelegate(layerModel, mapModel);
 				return;
 			}
 		}
         
-        public void OnLayerModelRemoved(ILayerModel a, IMapModel b) {
+        public void OnLayerModelRemoved(ILayerModel layerModel, IMapModel mapModel) {
 			if ((m_OnLayerModelRemovedDelegate != null)) {
-				m_OnLayerModelRemovedDelegate(a, b);
+				m_OnLayerModelRemovedDelegate(layerModel, mapModel);
 				return;
 			}
 		}
@@ -113,30 +113,30 @@ namespace KERNELLib {
 			}
 		}
         
-        public void OnMapModelInserted(IMapModel a) {
+        public void OnMapModelInserted(IMapModel mapModel) {
 			if ((m_OnMapModelInsertedDelegate != null)) {
-				m_OnMapModelInsertedDelegate(a);
+				m_OnMapModelInsertedDelegate(mapModel);
 				return;
 			}
 		}
         
-        public void OnMapModelRemoved(IMapModel a) {
+        public void OnMapModelRemoved(IMapModel mapModel) {
 			if ((m_OnMapModelRemovedDelegate != null)) {
-				m_OnMapModelRemovedDelegate(a);
+				m_OnMapModelRemovedDelegate(mapModel);
 				return;
 			}
 		}
         
-        public void OnMapViewInserted(IMapView a, IMapModel b) {
+        public void OnMapViewInserted(IMapView mapView, IMapModel mapModel) {
 			if ((m_OnMapViewInsertedDelegate != null)) {
-				m_OnMapViewInsertedDelegate(a, b);
+				m_OnMapViewInsertedDelegate(mapView, mapModel);
 				return;
 			}
 		}
         
-        public void OnMapViewRemoved(IMapView a, IMapModel b) {
+        public void OnMapViewRemoved(IMapView mapView, IMapModel mapModel) {
 			if ((m_OnMapViewRemovedDelegate != null)) {
-				m_OnMapViewRemovedDelegate(a, b);
+				m_OnMapViewRemovedDelegate(mapView, mapModel);
 				return;
 			}
 		}
@@ -148,16 +148,16 @@ namespace KERNELLib {
 			}
 		}
         
-        public void OnBeginPaint(IMapView a) {
+        public void OnBeginPaint(IMapView mapView) {
 			if ((m_OnBeginPaintDelegate != null)) {
-				m_OnBeginPaintDelegate(a);
+				m_OnBeginPaintDelegate(mapView);
 				return;
 			}
 		}
         
-        public void OnEndPaint(IMapView a) {
+        public void OnEndPaint(IMapView mapView) {
 			if ((m_OnEndPaintDelegate != null)) {
-				m_OnEndPaintDelegate(a);
+				m_OnEndPaintDelegate(mapView);
 				return;
 			}
 		}
@@ -166,16 +166,16 @@ namespace KERNELLib {
         /// b is passed by value, so a handler that changes the rectangle does not change the
         /// caller's copy.
         /// </summary>
-        public void OnLogicalRectChanged(IMapView a, tagRECT b) {
+        public void OnLogicalRectChanged(IMapView mapView, tagRECT newVal) {
 			if ((m_OnLogicalRectChangedDelegate != null)) {
-				m_OnLogicalRectChangedDelegate(a, b);
+				m_OnLogicalRectChangedDelegate(mapView, newVal);
 				return;
 			}
 		}
         
-        public void OnNavigationChanged(IMapView a) {
+        public void OnNavigationChanged(IMapView mapView) {
 			if ((m_OnNavigationChangedDelegate != null)) {
-				m_OnNavigationChangedDelegate(a);
+				m_OnNavigationChangedDelegate(mapView);
 				return;
 			}
 		}
@@ -184,16 +184,16 @@ namespace KERNELLib {
         /// The handler gets c by reference, so any value it writes goes back to the caller. With no
         /// handler attached, c is returned unchanged.
         /// </summary>
-        public void OnPopupMenuCreated(IMapView a, int b, ref int c) {
+        public void OnPopupMenuCreated(IMapView mapView, int lMenu, ref int lActCommand) {
 			if ((m_OnPopupMenuCreatedDelegate != null)) {
-				m_OnPopupMenuCreatedDelegate(a, b, ref c);
+				m_OnPopupMenuCreatedDelegate(mapView, lMenu, ref lActCommand);
 				return;
 			}
 		}
         
-        public void OnPopupMenuCommand(IMapView a, int b, int c) {
+        public void OnPopupMenuCommand(IMapView mapView, int lMenu, int lCommand) {
 			if ((m_OnPopupMenuCommandDelegate != null)) {
-				m_OnPopupMenuCommandDelegate(a, b, c);
+				m_OnPopupMenuCommandDelegate(mapView, lMenu, lCommand);
 				return;
 			}
 		}
@@ -202,23 +202,23 @@ namespace KERNELLib {
         /// All five arguments, including the unsigned c, go to the handler without any change or
         /// range check.
         /// </summary>
-        public void OnNextLayerPaint(IMapView a, ILayerView b, uint c, int d, int e) {
+        public void OnNextLayerPaint(IMapView mapView, ILayerView layerView, uint priority, int dc, int dcInfo) {
 			if ((m_OnNextLayerPaintDelegate != null)) {
-				m_OnNextLayerPaintDelegate(a, b, c, d, e);
+				m_OnNextLayerPaintDelegate(mapView, layerView, priority, dc, dcInfo);
 				return;
 			}
 		}
         
-        public void OnContinuePaint(IMapView a) {
+        public void OnContinuePaint(IMapView mapView) {
 			if ((m_OnContinuePaintDelegate != null)) {
-				m_OnContinuePaintDelegate(a);
+				m_OnContinuePaintDelegate(mapView);
 				return;
 			}
 		}
         
-        public void OnBeginPaintExt(IMapView a, int b, int c) {
+        public void OnBeginPaintExt(IMapView mapView, int dc, int dcInfo) {
 			if ((m_OnBeginPaintExtDelegate != null)) {
-				m_OnBeginPaintExtDelegate(a, b, c);
+				m_OnBeginPaintExtDelegate(mapView, dc, dcInfo);
 				return;
 			}
 		}
@@ -226,9 +226,9 @@ namespace KERNELLib {
         /// <summary>
         /// d is a signed byte, so the handler receives values from -128 to 127 only.
         /// </summary>
-        public void OnEndPaintExt(IMapView a, int b, int c, sbyte d) {
+        public void OnEndPaintExt(IMapView mapView, int dc, int dcInfo, sbyte fAborted) {
 			if ((m_OnEndPaintExtDelegate != null)) {
-				m_OnEndPaintExtDelegate(a, b, c, d);
+				m_OnEndPaintExtDelegate(mapView, dc, dcInfo, fAborted);
 				return;
 			}
 		}

@@ -82,7 +82,7 @@ namespace KERNELLib
         /// </summary>
         public int m_dwCookie;
 
-        public void OnInsertMapModels(IMapPresenterManager a)
+        public void OnInsertMapModels(IMapPresenterManager mapPresenterManager)
         {
             // Each field is read twice, once for the null check and once for the call. If another
             // thread clears the field between the two reads, the call throws a
@@ -91,7 +91,7 @@ namespace KERNELLib
             if (m_OnInsertMapModelsDelegate != null) {
                 // An exception thrown by a handler is not caught here and propagates back to the
                 // native caller.
-                m_OnInsertMapModelsDelegate(a);
+                m_OnInsertMapModelsDelegate(mapPresenterManager);
                 return;
             }
         }
@@ -104,18 +104,18 @@ namespace KERNELLib
             }
         }
 
-        public void OnLayerPresenterInserted(ILayerPresenter a)
+        public void OnLayerPresenterInserted(ILayerPresenter layerPresenter)
         {
             if (m_OnLayerPresenterInsertedDelegate != null) {
-                m_OnLayerPresenterInsertedDelegate(a);
+                m_OnLayerPresenterInsertedDelegate(layerPresenter);
                 return;
             }
         }
 
-        public void OnLayerPresenterRemoved(ILayerPresenter a)
+        public void OnLayerPresenterRemoved(ILayerPresenter layerPresenter)
         {
             if (m_OnLayerPresenterRemovedDelegate != null) {
-                m_OnLayerPresenterRemovedDelegate(a);
+                m_OnLayerPresenterRemovedDelegate(layerPresenter);
                 return;
             }
         }
@@ -128,18 +128,18 @@ namespace KERNELLib
             }
         }
 
-        public void OnLayerModelInserted(ILayerModel a, IMapModel b)
+        public void OnLayerModelInserted(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_OnLayerModelInsertedDelegate != null) {
-                m_OnLayerModelInsertedDelegate(a, b);
+                m_OnLayerModelInsertedDelegate(layerModel, mapModel);
                 return;
             }
         }
 
-        public void OnLayerModelRemoved(ILayerModel a, IMapModel b)
+        public void OnLayerModelRemoved(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_OnLayerModelRemovedDelegate != null) {
-                m_OnLayerModelRemovedDelegate(a, b);
+                m_OnLayerModelRemovedDelegate(layerModel, mapModel);
                 return;
             }
         }
@@ -152,34 +152,34 @@ namespace KERNELLib
             }
         }
 
-        public void OnMapModelInserted(IMapModel a)
+        public void OnMapModelInserted(IMapModel mapModel)
         {
             if (m_OnMapModelInsertedDelegate != null) {
-                m_OnMapModelInsertedDelegate(a);
+                m_OnMapModelInsertedDelegate(mapModel);
                 return;
             }
         }
 
-        public void OnMapModelRemoved(IMapModel a)
+        public void OnMapModelRemoved(IMapModel mapModel)
         {
             if (m_OnMapModelRemovedDelegate != null) {
-                m_OnMapModelRemovedDelegate(a);
+                m_OnMapModelRemovedDelegate(mapModel);
                 return;
             }
         }
 
-        public void OnMapViewInserted(IMapView a, IMapModel b)
+        public void OnMapViewInserted(IMapView mapView, IMapModel mapModel)
         {
             if (m_OnMapViewInsertedDelegate != null) {
-                m_OnMapViewInsertedDelegate(a, b);
+                m_OnMapViewInsertedDelegate(mapView, mapModel);
                 return;
             }
         }
 
-        public void OnMapViewRemoved(IMapView a, IMapModel b)
+        public void OnMapViewRemoved(IMapView mapView, IMapModel mapModel)
         {
             if (m_OnMapViewRemovedDelegate != null) {
-                m_OnMapViewRemovedDelegate(a, b);
+                m_OnMapViewRemovedDelegate(mapView, mapModel);
                 return;
             }
         }
@@ -195,34 +195,34 @@ namespace KERNELLib
             }
         }
 
-        public void OnBeginPaint(IMapView a)
+        public void OnBeginPaint(IMapView mapView)
         {
             if (m_OnBeginPaintDelegate != null) {
-                m_OnBeginPaintDelegate(a);
+                m_OnBeginPaintDelegate(mapView);
                 return;
             }
         }
 
-        public void OnEndPaint(IMapView a)
+        public void OnEndPaint(IMapView mapView)
         {
             if (m_OnEndPaintDelegate != null) {
-                m_OnEndPaintDelegate(a);
+                m_OnEndPaintDelegate(mapView);
                 return;
             }
         }
 
-        public void OnLogicalRectChanged(IMapView a, tagRECT b)
+        public void OnLogicalRectChanged(IMapView mapView, tagRECT newVal)
         {
             if (m_OnLogicalRectChangedDelegate != null) {
-                m_OnLogicalRectChangedDelegate(a, b);
+                m_OnLogicalRectChangedDelegate(mapView, newVal);
                 return;
             }
         }
 
-        public void OnNavigationChanged(IMapView a)
+        public void OnNavigationChanged(IMapView mapView)
         {
             if (m_OnNavigationChangedDelegate != null) {
-                m_OnNavigationChangedDelegate(a);
+                m_OnNavigationChangedDelegate(mapView);
                 return;
             }
         }
@@ -231,42 +231,42 @@ namespace KERNELLib
         /// The last argument is passed by reference, so whatever the handler writes into it reaches
         /// the caller. With no handler attached, it is returned as it was received.
         /// </summary>
-        public void OnPopupMenuCreated(IMapView a, int b, ref int c)
+        public void OnPopupMenuCreated(IMapView mapView, int lMenu, ref int lActCommand)
         {
             if (m_OnPopupMenuCreatedDelegate != null) {
-                m_OnPopupMenuCreatedDelegate(a, b, ref c);
+                m_OnPopupMenuCreatedDelegate(mapView, lMenu, ref lActCommand);
                 return;
             }
         }
 
-        public void OnPopupMenuCommand(IMapView a, int b, int c)
+        public void OnPopupMenuCommand(IMapView mapView, int lMenu, int lCommand)
         {
             if (m_OnPopupMenuCommandDelegate != null) {
-                m_OnPopupMenuCommandDelegate(a, b, c);
+                m_OnPopupMenuCommandDelegate(mapView, lMenu, lCommand);
                 return;
             }
         }
 
-        public void OnNextLayerPaint(IMapView a, ILayerView b, uint c, int d, int e)
+        public void OnNextLayerPaint(IMapView mapView, ILayerView layerView, uint priority, int dc, int dcInfo)
         {
             if (m_OnNextLayerPaintDelegate != null) {
-                m_OnNextLayerPaintDelegate(a, b, c, d, e);
+                m_OnNextLayerPaintDelegate(mapView, layerView, priority, dc, dcInfo);
                 return;
             }
         }
 
-        public void OnContinuePaint(IMapView a)
+        public void OnContinuePaint(IMapView mapView)
         {
             if (m_OnContinuePaintDelegate != null) {
-                m_OnContinuePaintDelegate(a);
+                m_OnContinuePaintDelegate(mapView);
                 return;
             }
         }
 
-        public void OnBeginPaintExt(IMapView a, int b, int c)
+        public void OnBeginPaintExt(IMapView mapView, int dc, int dcInfo)
         {
             if (m_OnBeginPaintExtDelegate != null) {
-                m_OnBeginPaintExtDelegate(a, b, c);
+                m_OnBeginPaintExtDelegate(mapView, dc, dcInfo);
                 return;
             }
         }
@@ -274,10 +274,10 @@ namespace KERNELLib
         /// <summary>
         /// The sbyte argument is forwarded unchanged.
         /// </summary>
-        public void OnEndPaintExt(IMapView a, int b, int c, sbyte d)
+        public void OnEndPaintExt(IMapView mapView, int dc, int dcInfo, sbyte fAborted)
         {
             if (m_OnEndPaintExtDelegate != null) {
-                m_OnEndPaintExtDelegate(a, b, c, d);
+                m_OnEndPaintExtDelegate(mapView, dc, dcInfo, fAborted);
                 return;
             }
         }
@@ -286,10 +286,10 @@ namespace KERNELLib
         /// The message string is passed by reference, so a handler may replace it and the caller
         /// receives the updated value. With no handler attached, the string comes back unchanged.
         /// </summary>
-        public void OnRemoteError(ref string a)
+        public void OnRemoteError(ref string serverName)
         {
             if (m_OnRemoteErrorDelegate != null) {
-                m_OnRemoteErrorDelegate(ref a);
+                m_OnRemoteErrorDelegate(ref serverName);
                 return;
             }
         }
@@ -297,10 +297,10 @@ namespace KERNELLib
         /// <summary>
         /// The language value arrives as a ushort and is forwarded unchanged.
         /// </summary>
-        public void OnLanguageChanged(ushort a)
+        public void OnLanguageChanged(ushort languageID)
         {
             if (m_OnLanguageChangedDelegate != null) {
-                m_OnLanguageChangedDelegate(a);
+                m_OnLanguageChangedDelegate(languageID);
                 return;
             }
         }

@@ -23,29 +23,29 @@ namespace KERNELLib
         /// </summary>
         public int m_dwCookie;
         
-        public void OnBeginPrint(KERNELLib.IMapView a, int b, int c)
+        public void OnBeginPrint(KERNELLib.IMapView mapView, int dc, int dcInfo)
         {
             // A sink created for another print event has this delegate null, so the notification
             // is ignored here without error.
             if ((this.m_OnBeginPrintDelegate != null))
             {
-                this.m_OnBeginPrintDelegate(a, b, c);
+                this.m_OnBeginPrintDelegate(mapView, dc, dcInfo);
             }
         }
         
-        public void OnNextLayerPrint(KERNELLib.IMapView a, KERNELLib.ILayerView b, uint c, int d, int e)
+        public void OnNextLayerPrint(KERNELLib.IMapView mapView, KERNELLib.ILayerView layerView, uint priority, int dc, int dcInfo)
         {
             if ((this.m_OnNextLayerPrintDelegate != null))
             {
-                this.m_OnNextLayerPrintDelegate(a, b, c, d, e);
+                this.m_OnNextLayerPrintDelegate(mapView, layerView, priority, dc, dcInfo);
             }
         }
         
-        public void OnContinuePrint(KERNELLib.IMapView a)
+        public void OnContinuePrint(KERNELLib.IMapView mapView)
         {
             if ((this.m_OnContinuePrintDelegate != null))
             {
-                this.m_OnContinuePrintDelegate(a);
+                this.m_OnContinuePrintDelegate(mapView);
             }
         }
         
@@ -53,11 +53,11 @@ namespace KERNELLib
         /// The four arguments are passed to the handler unchanged, including the sbyte, with no
         /// range checking.
         /// </summary>
-        public void OnEndPrint(KERNELLib.IMapView a, int b, int c, sbyte d)
+        public void OnEndPrint(KERNELLib.IMapView mapView, int dc, int dcInfo, sbyte fAborted)
         {
             if ((this.m_OnEndPrintDelegate != null))
             {
-                this.m_OnEndPrintDelegate(a, b, c, d);
+                this.m_OnEndPrintDelegate(mapView, dc, dcInfo, fAborted);
             }
         }
         
@@ -427,11 +427,11 @@ namespace KERNELLib
         /// </summary>
         public int m_dwCookie;
         
-        public void OnInsertMapModels(KERNELLib.IMapPresenterManager a)
+        public void OnInsertMapModels(KERNELLib.IMapPresenterManager mapPresenterManager)
         {
             if ((this.m_OnInsertMapModelsDelegate != null))
             {
-                this.m_OnInsertMapModelsDelegate(a);
+                this.m_OnInsertMapModelsDelegate(mapPresenterManager);
             }
         }
         
@@ -447,19 +447,19 @@ namespace KERNELLib
             }
         }
         
-        public void OnLayerPresenterInserted(KERNELLib.ILayerPresenter a)
+        public void OnLayerPresenterInserted(KERNELLib.ILayerPresenter layerPresenter)
         {
             if ((this.m_OnLayerPresenterInsertedDelegate != null))
             {
-                this.m_OnLayerPresenterInsertedDelegate(a);
+                this.m_OnLayerPresenterInsertedDelegate(layerPresenter);
             }
         }
         
-        public void OnLayerPresenterRemoved(KERNELLib.ILayerPresenter a)
+        public void OnLayerPresenterRemoved(KERNELLib.ILayerPresenter layerPresenter)
         {
             if ((this.m_OnLayerPresenterRemovedDelegate != null))
             {
-                this.m_OnLayerPresenterRemovedDelegate(a);
+                this.m_OnLayerPresenterRemovedDelegate(layerPresenter);
             }
         }
         
@@ -471,19 +471,19 @@ namespace KERNELLib
             }
         }
         
-        public void OnLayerModelInserted(KERNELLib.ILayerModel a, KERNELLib.IMapModel b)
+        public void OnLayerModelInserted(KERNELLib.ILayerModel layerModel, KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnLayerModelInsertedDelegate != null))
             {
-                this.m_OnLayerModelInsertedDelegate(a, b);
+                this.m_OnLayerModelInsertedDelegate(layerModel, mapModel);
             }
         }
         
-        public void OnLayerModelRemoved(KERNELLib.ILayerModel a, KERNELLib.IMapModel b)
+        public void OnLayerModelRemoved(KERNELLib.ILayerModel layerModel, KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnLayerModelRemovedDelegate != null))
             {
-                this.m_OnLayerModelRemovedDelegate(a, b);
+                this.m_OnLayerModelRemovedDelegate(layerModel, mapModel);
             }
         }
         
@@ -495,35 +495,35 @@ namespace KERNELLib
             }
         }
         
-        public void OnMapModelInserted(KERNELLib.IMapModel a)
+        public void OnMapModelInserted(KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnMapModelInsertedDelegate != null))
             {
-                this.m_OnMapModelInsertedDelegate(a);
+                this.m_OnMapModelInsertedDelegate(mapModel);
             }
         }
         
-        public void OnMapModelRemoved(KERNELLib.IMapModel a)
+        public void OnMapModelRemoved(KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnMapModelRemovedDelegate != null))
             {
-                this.m_OnMapModelRemovedDelegate(a);
+                this.m_OnMapModelRemovedDelegate(mapModel);
             }
         }
         
-        public void OnMapViewInserted(KERNELLib.IMapView a, KERNELLib.IMapModel b)
+        public void OnMapViewInserted(KERNELLib.IMapView mapView, KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnMapViewInsertedDelegate != null))
             {
-                this.m_OnMapViewInsertedDelegate(a, b);
+                this.m_OnMapViewInsertedDelegate(mapView, mapModel);
             }
         }
         
-        public void OnMapViewRemoved(KERNELLib.IMapView a, KERNELLib.IMapModel b)
+        public void OnMapViewRemoved(KERNELLib.IMapView mapView, KERNELLib.IMapModel mapModel)
         {
             if ((this.m_OnMapViewRemovedDelegate != null))
             {
-                this.m_OnMapViewRemovedDelegate(a, b);
+                this.m_OnMapViewRemovedDelegate(mapView, mapModel);
             }
         }
         
@@ -535,19 +535,19 @@ namespace KERNELLib
             }
         }
         
-        public void OnBeginPaint(KERNELLib.IMapView a)
+        public void OnBeginPaint(KERNELLib.IMapView mapView)
         {
             if ((this.m_OnBeginPaintDelegate != null))
             {
-                this.m_OnBeginPaintDelegate(a);
+                this.m_OnBeginPaintDelegate(mapView);
             }
         }
         
-        public void OnEndPaint(KERNELLib.IMapView a)
+        public void OnEndPaint(KERNELLib.IMapView mapView)
         {
             if ((this.m_OnEndPaintDelegate != null))
             {
-                this.m_OnEndPaintDelegate(a);
+                this.m_OnEndPaintDelegate(mapView);
             }
         }
         
@@ -555,19 +555,19 @@ namespace KERNELLib
         /// tagRECT is a value type, so the handler receives its own copy and changing it has no
         /// effect on the engine's rectangle.
         /// </summary>
-        public void OnLogicalRectChanged(KERNELLib.IMapView a, KERNELLib.tagRECT b)
+        public void OnLogicalRectChanged(KERNELLib.IMapView mapView, KERNELLib.tagRECT newVal)
         {
             if ((this.m_OnLogicalRectChangedDelegate != null))
             {
-                this.m_OnLogicalRectChangedDelegate(a, b);
+                this.m_OnLogicalRectChangedDelegate(mapView, newVal);
             }
         }
         
-        public void OnNavigationChanged(KERNELLib.IMapView a)
+        public void OnNavigationChanged(KERNELLib.IMapView mapView)
         {
             if ((this.m_OnNavigationChangedDelegate != null))
             {
-                this.m_OnNavigationChangedDelegate(a);
+                this.m_OnNavigationChangedDelegate(mapView);
             }
         }
         
@@ -575,21 +575,21 @@ namespace KERNELLib
         /// c is passed by reference so a handler can write a value that the engine receives when
         /// this call returns. If no handler is set, c goes back unchanged.
         /// </summary>
-        public void OnPopupMenuCreated(KERNELLib.IMapView a, int b, ref int c)
+        public void OnPopupMenuCreated(KERNELLib.IMapView mapView, int lMenu, ref int lActCommand)
         {
             if ((this.m_OnPopupMenuCreatedDelegate != null))
             {
                 // The ref is passed through, so the handler's write lands in the same variable the
                 // COM caller gets back.
-                this.m_OnPopupMenuCreatedDelegate(a, b, ref c);
+                this.m_OnPopupMenuCreatedDelegate(mapView, lMenu, ref lActCommand);
             }
         }
         
-        public void OnPopupMenuCommand(KERNELLib.IMapView a, int b, int c)
+        public void OnPopupMenuCommand(KERNELLib.IMapView mapView, int lMenu, int lCommand)
         {
             if ((this.m_OnPopupMenuCommandDelegate != null))
             {
-                this.m_OnPopupMenuCommandDelegate(a, b, c);
+                this.m_OnPopupMenuCommandDelegate(mapView, lMenu, lCommand);
             }
         }
         

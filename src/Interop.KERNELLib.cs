@@ -51,11 +51,11 @@ namespace KERNELLib
         /// A handler's exception is not caught here. It travels back to the COM caller, where
         /// interop turns it into a failing HRESULT.
         /// </summary>
-        public void OnInsertMapModels(IMapPresenterManager a)
+        public void OnInsertMapModels(IMapPresenterManager mapPresenterManager)
         {
             if (m_OnInsertMapModelsDelegate != null)
             {
-                m_OnInsertMapModelsDelegate(a);
+                m_OnInsertMapModelsDelegate(mapPresenterManager);
                 return;
             }
         }
@@ -73,20 +73,20 @@ namespace KERNELLib
             }
         }
         
-        public void OnLayerPresenterInserted(ILayerPresenter a)
+        public void OnLayerPresenterInserted(ILayerPresenter layerPresenter)
         {
             if (m_OnLayerPresenterInsertedDelegate != null)
             {
-                m_OnLayerPresenterInsertedDelegate(a);
+                m_OnLayerPresenterInsertedDelegate(layerPresenter);
                 return;
             }
         }
         
-        public void OnLayerPresenterRemoved(ILayerPresenter a)
+        public void OnLayerPresenterRemoved(ILayerPresenter layerPresenter)
         {
             if (m_OnLayerPresenterRemovedDelegate != null)
             {
-                m_OnLayerPresenterRemovedDelegate(a);
+                m_OnLayerPresenterRemovedDelegate(layerPresenter);
                 return;
             }
         }
@@ -100,20 +100,20 @@ namespace KERNELLib
             }
         }
         
-        public void OnLayerModelInserted(ILayerModel a, IMapModel b)
+        public void OnLayerModelInserted(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_OnLayerModelInsertedDelegate != null)
             {
-                m_OnLayerModelInsertedDelegate(a, b);
+                m_OnLayerModelInsertedDelegate(layerModel, mapModel);
                 return;
             }
         }
         
-        public void OnLayerModelRemoved(ILayerModel a, IMapModel b)
+        public void OnLayerModelRemoved(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_OnLayerModelRemovedDelegate != null)
             {
-                m_OnLayerModelRemovedDelegate(a, b);
+                m_OnLayerModelRemovedDelegate(layerModel, mapModel);
                 return;
             }
         }
@@ -127,38 +127,38 @@ namespace KERNELLib
             }
         }
         
-        public void OnMapModelInserted(IMapModel a)
+        public void OnMapModelInserted(IMapModel mapModel)
         {
             if (m_OnMapModelInsertedDelegate != null)
             {
-                m_OnMapModelInsertedDelegate(a);
+                m_OnMapModelInsertedDelegate(mapModel);
                 return;
             }
         }
         
-        public void OnMapModelRemoved(IMapModel a)
+        public void OnMapModelRemoved(IMapModel mapModel)
         {
             if (m_OnMapModelRemovedDelegate != null)
             {
-                m_OnMapModelRemovedDelegate(a);
+                m_OnMapModelRemovedDelegate(mapModel);
                 return;
             }
         }
         
-        public void OnMapViewInserted(IMapView a, IMapModel b)
+        public void OnMapViewInserted(IMapView mapView, IMapModel mapModel)
         {
             if (m_OnMapViewInsertedDelegate != null)
             {
-                m_OnMapViewInsertedDelegate(a, b);
+                m_OnMapViewInsertedDelegate(mapView, mapModel);
                 return;
             }
         }
         
-        public void OnMapViewRemoved(IMapView a, IMapModel b)
+        public void OnMapViewRemoved(IMapView mapView, IMapModel mapModel)
         {
             if (m_OnMapViewRemovedDelegate != null)
             {
-                m_OnMapViewRemovedDelegate(a, b);
+                m_OnMapViewRemovedDelegate(mapView, mapModel);
                 return;
             }
         }
@@ -172,38 +172,38 @@ namespace KERNELLib
             }
         }
         
-        public void OnBeginPaint(IMapView a)
+        public void OnBeginPaint(IMapView mapView)
         {
             if (m_OnBeginPaintDelegate != null)
             {
-                m_OnBeginPaintDelegate(a);
+                m_OnBeginPaintDelegate(mapView);
                 return;
             }
         }
         
-        public void OnEndPaint(IMapView a)
+        public void OnEndPaint(IMapView mapView)
         {
             if (m_OnEndPaintDelegate != null)
             {
-                m_OnEndPaintDelegate(a);
+                m_OnEndPaintDelegate(mapView);
                 return;
             }
         }
         
-        public void OnLogicalRectChanged(IMapView a, tagRECT b)
+        public void OnLogicalRectChanged(IMapView mapView, tagRECT newVal)
         {
             if (m_OnLogicalRectChangedDelegate != null)
             {
-                m_OnLogicalRectChangedDelegate(a, b);
+                m_OnLogicalRectChangedDelegate(mapView, newVal);
                 return;
             }
         }
         
-        public void OnNavigationChanged(IMapView a)
+        public void OnNavigationChanged(IMapView mapView)
         {
             if (m_OnNavigationChangedDelegate != null)
             {
-                m_OnNavigationChangedDelegate(a);
+                m_OnNavigationChangedDelegate(mapView);
                 return;
             }
         }
@@ -212,20 +212,20 @@ namespace KERNELLib
         /// c is passed by reference, so whatever the handler stores in it is what the caller reads
         /// back. With no handler set, c is returned as it came in.
         /// </summary>
-        public void OnPopupMenuCreated(IMapView a, System.Int32 b, ref System.Int32 c)
+        public void OnPopupMenuCreated(IMapView mapView, System.Int32 lMenu, ref System.Int32 lActCommand)
         {
             if (m_OnPopupMenuCreatedDelegate != null)
             {
-                m_OnPopupMenuCreatedDelegate(a, b, ref c);
+                m_OnPopupMenuCreatedDelegate(mapView, lMenu, ref lActCommand);
                 return;
             }
         }
         
-        public void OnPopupMenuCommand(IMapView a, System.Int32 b, System.Int32 c)
+        public void OnPopupMenuCommand(IMapView mapView, System.Int32 lMenu, System.Int32 lCommand)
         {
             if (m_OnPopupMenuCommandDelegate != null)
             {
-                m_OnPopupMenuCommandDelegate(a, b, c);
+                m_OnPopupMenuCommandDelegate(mapView, lMenu, lCommand);
                 return;
             }
         }
@@ -234,38 +234,38 @@ namespace KERNELLib
         /// c is unsigned while the other numeric arguments are Int32. It is forwarded without
         /// conversion.
         /// </summary>
-        public void OnNextLayerPaint(IMapView a, ILayerView b, uint c, System.Int32 d, System.Int32 e)
+        public void OnNextLayerPaint(IMapView mapView, ILayerView layerView, uint priority, System.Int32 dc, System.Int32 dcInfo)
         {
             if (m_OnNextLayerPaintDelegate != null)
             {
-                m_OnNextLayerPaintDelegate(a, b, c, d, e);
+                m_OnNextLayerPaintDelegate(mapView, layerView, priority, dc, dcInfo);
                 return;
             }
         }
         
-        public void OnContinuePaint(IMapView a)
+        public void OnContinuePaint(IMapView mapView)
         {
             if (m_OnContinuePaintDelegate != null)
             {
-                m_OnContinuePaintDelegate(a);
+                m_OnContinuePaintDelegate(mapView);
                 return;
             }
         }
         
-        public void OnBeginPaintExt(IMapView a, System.Int32 b, System.Int32 c)
+        public void OnBeginPaintExt(IMapView mapView, System.Int32 dc, System.Int32 dcInfo)
         {
             if (m_OnBeginPaintExtDelegate != null)
             {
-                m_OnBeginPaintExtDelegate(a, b, c);
+                m_OnBeginPaintExtDelegate(mapView, dc, dcInfo);
                 return;
             }
         }
         
-        public void OnEndPaintExt(IMapView a, System.Int32 b, System.Int32 c, System.SByte d)
+        public void OnEndPaintExt(IMapView mapView, System.Int32 dc, System.Int32 dcInfo, System.SByte fAborted)
         {
             if (m_OnEndPaintExtDelegate != null)
             {
-                m_OnEndPaintExtDelegate(a, b, c, d);
+                m_OnEndPaintExtDelegate(mapView, dc, dcInfo, fAborted);
                 return;
             }
         }
@@ -274,11 +274,11 @@ namespace KERNELLib
         /// a is passed by reference, so the handler may replace the string and the new value goes
         /// back to the caller. With no handler set, the original string is returned.
         /// </summary>
-        public void OnRemoteError(ref System.String a)
+        public void OnRemoteError(ref System.String serverName)
         {
             if (m_OnRemoteErrorDelegate != null)
             {
-                m_OnRemoteErrorDelegate(ref a);
+                m_OnRemoteErrorDelegate(ref serverName);
                 return;
             }
         }
