@@ -56,7 +56,7 @@ namespace KERNELLib
 			// FindConnectionPoint reports failure with an exception, not a null result, so cp is
 			// assigned whenever this line completes.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iIDEvents, out cp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)cp;
+			m_ConnectionPoint = cp;
 			// A fresh list is created on every Init. Sinks from a previous connection were all
 			// removed before the last release, so no entries are lost.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -83,7 +83,7 @@ namespace KERNELLib
             m_ConnectionPointContainer.FindConnectionPoint(
                 ref tmpGuid,
                 out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A new, empty list replaces any earlier one. Init only runs after the last sink was
             // removed and the list was set to null, so nothing is lost.
             m_aEventSinkHelpers = new ArrayList();

@@ -40,7 +40,7 @@ namespace KERNELLib
             // FindConnectionPoint takes the ID by reference, so it has to live in a local
             // variable.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = (IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // A new list replaces any earlier one, so helpers from an earlier subscribe and
             // unsubscribe cycle are never carried over.
             m_aEventSinkHelpers = new ArrayList();
@@ -100,7 +100,7 @@ namespace KERNELLib
                     // Delegate equality compares both the target and the method. A handler built
                     // again from the same instance and method will still match the one that was
                     // added.
-                    if (eventSinkHelper.m_OnInsertMapModelsDelegate != null && eventSinkHelper.m_OnInsertMapModelsDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnInsertMapModelsDelegate != null && eventSinkHelper.m_OnInsertMapModelsDelegate.Equals(value))
                     {
                         // The helper leaves the list before Unadvise is called. If Unadvise
                         // throws, the helper is already gone and will not be matched again.
@@ -112,7 +112,7 @@ namespace KERNELLib
                         {
                             // Releasing the connection point drops the runtime callable wrapper's
                             // reference to the native object once no listener needs it.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             // Clearing both fields puts the provider back in its starting state,
                             // so the next add runs Init again and gets a fresh connection point.
                             m_ConnectionPoint = null;
@@ -156,13 +156,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_QueryInsertLayerPresenterDelegate != null && eventSinkHelper.m_QueryInsertLayerPresenterDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_QueryInsertLayerPresenterDelegate != null && eventSinkHelper.m_QueryInsertLayerPresenterDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -204,13 +204,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnLayerPresenterInsertedDelegate != null && eventSinkHelper.m_OnLayerPresenterInsertedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnLayerPresenterInsertedDelegate != null && eventSinkHelper.m_OnLayerPresenterInsertedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -252,13 +252,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnLayerPresenterRemovedDelegate != null && eventSinkHelper.m_OnLayerPresenterRemovedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnLayerPresenterRemovedDelegate != null && eventSinkHelper.m_OnLayerPresenterRemovedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -300,13 +300,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_QueryInsertLayerModelDelegate != null && eventSinkHelper.m_QueryInsertLayerModelDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_QueryInsertLayerModelDelegate != null && eventSinkHelper.m_QueryInsertLayerModelDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -347,13 +347,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnLayerModelInsertedDelegate != null && eventSinkHelper.m_OnLayerModelInsertedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnLayerModelInsertedDelegate != null && eventSinkHelper.m_OnLayerModelInsertedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -394,13 +394,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnLayerModelRemovedDelegate != null && eventSinkHelper.m_OnLayerModelRemovedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnLayerModelRemovedDelegate != null && eventSinkHelper.m_OnLayerModelRemovedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -441,13 +441,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_QueryInsertMapModelDelegate != null && eventSinkHelper.m_QueryInsertMapModelDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_QueryInsertMapModelDelegate != null && eventSinkHelper.m_QueryInsertMapModelDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -488,13 +488,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnMapModelInsertedDelegate != null && eventSinkHelper.m_OnMapModelInsertedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnMapModelInsertedDelegate != null && eventSinkHelper.m_OnMapModelInsertedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -535,13 +535,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnMapModelRemovedDelegate != null && eventSinkHelper.m_OnMapModelRemovedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnMapModelRemovedDelegate != null && eventSinkHelper.m_OnMapModelRemovedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -582,13 +582,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnMapViewInsertedDelegate != null && eventSinkHelper.m_OnMapViewInsertedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnMapViewInsertedDelegate != null && eventSinkHelper.m_OnMapViewInsertedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -629,13 +629,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnMapViewRemovedDelegate != null && eventSinkHelper.m_OnMapViewRemovedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnMapViewRemovedDelegate != null && eventSinkHelper.m_OnMapViewRemovedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -676,13 +676,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_QueryInsertSubMapDelegate != null && eventSinkHelper.m_QueryInsertSubMapDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_QueryInsertSubMapDelegate != null && eventSinkHelper.m_QueryInsertSubMapDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -723,13 +723,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnBeginPaintDelegate != null && eventSinkHelper.m_OnBeginPaintDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnBeginPaintDelegate != null && eventSinkHelper.m_OnBeginPaintDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -770,13 +770,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnEndPaintDelegate != null && eventSinkHelper.m_OnEndPaintDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnEndPaintDelegate != null && eventSinkHelper.m_OnEndPaintDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -817,13 +817,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnLogicalRectChangedDelegate != null && eventSinkHelper.m_OnLogicalRectChangedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnLogicalRectChangedDelegate != null && eventSinkHelper.m_OnLogicalRectChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -864,13 +864,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnNavigationChangedDelegate != null && eventSinkHelper.m_OnNavigationChangedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnNavigationChangedDelegate != null && eventSinkHelper.m_OnNavigationChangedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -911,13 +911,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnPopupMenuCreatedDelegate != null && eventSinkHelper.m_OnPopupMenuCreatedDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnPopupMenuCreatedDelegate != null && eventSinkHelper.m_OnPopupMenuCreatedDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -958,13 +958,13 @@ namespace KERNELLib
                 for (int index = 0; index < count; ++index)
                 {
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
-                    if (eventSinkHelper.m_OnPopupMenuCommandDelegate != null && eventSinkHelper.m_OnPopupMenuCommandDelegate.Equals((object)value))
+                    if (eventSinkHelper.m_OnPopupMenuCommandDelegate != null && eventSinkHelper.m_OnPopupMenuCommandDelegate.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                         if (count == 1)
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                             m_ConnectionPoint = null;
                             m_aEventSinkHelpers = null;
                             break;
@@ -1001,7 +1001,7 @@ namespace KERNELLib
                     IMapEvents_SinkHelper eventSinkHelper = (IMapEvents_SinkHelper)m_aEventSinkHelpers[index];
                     m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                 }
-                System.Runtime.InteropServices.Marshal.ReleaseComObject((object)m_ConnectionPoint);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;
             }
@@ -1012,7 +1012,7 @@ namespace KERNELLib
             this.ReleaseAllSinks();
             // Once cleanup has run here, the finalizer is suppressed so the same work is not
             // repeated during garbage collection.
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
     #endregion

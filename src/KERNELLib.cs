@@ -24,7 +24,7 @@ namespace KERNELLib
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(6)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        IGeoRecordset Execute([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string CommandText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.Out()] out object RecordsAffected, [System.Runtime.InteropServices.In()] int Options = (int)(-1));
+        IGeoRecordset Execute([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string CommandText, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)][System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.Out()] out object RecordsAffected, [System.Runtime.InteropServices.In()] int Options = -1);
         /// <summary>
         /// Returns an int from the native engine. Nothing in this declaration says what the number
         /// means.
@@ -49,7 +49,7 @@ namespace KERNELLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(10)]
-        void Open([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string ConnectionString = "", [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string UserID = "", [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string password = "", [System.Runtime.InteropServices.In()] int Options = (int)(-1));
+        void Open([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string ConnectionString = "", [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string UserID = "", [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)][System.Runtime.InteropServices.In()] string password = "", [System.Runtime.InteropServices.In()] int Options = -1);
         /// <summary>
         /// Restrictions and SchemaID are VARIANT parameters marked Optional. From C#, passing
         /// Type.Missing lets the native side see them as omitted, while passing null sends a
