@@ -64,9 +64,9 @@ namespace KERNELLib {
         /// The Query methods return nothing, so a handler has no way to pass back a result to the
         /// caller here.
         /// </summary>
-        public void QueryInsertLayerPresenter(ILayerPresenter a) {
+        public void QueryInsertLayerPresenter(ILayerPresenter layerPresenter) {
 			if ((m_QueryInsertLayerPresenterDelegate != null)) {
-				m_QueryInsertLayerPresenterDelegate(a);
+				m_QueryInsertLayerPresenterDelegate(layerPresenter);
 				return;
 			}
 		}
@@ -85,9 +85,9 @@ namespace KERNELLib {
 			}
 		}
         
-        public void QueryInsertLayerModel(ILayerModel a, IMapModel b) {
+        public void QueryInsertLayerModel(ILayerModel layerModel, IMapModel mapModel) {
 			if ((m_QueryInsertLayerModelDelegate != null)) {
-				m_QueryInsertLayerModelDelegate(a, b);
+				m_QueryInsertLayerModelDelegate(layerModel, mapModel);
 				return;
 			}
 		}
@@ -106,9 +106,9 @@ namespace KERNELLib {
 			}
 		}
         
-        public void QueryInsertMapModel(IMapModel a) {
+        public void QueryInsertMapModel(IMapModel mapModel) {
 			if ((m_QueryInsertMapModelDelegate != null)) {
-				m_QueryInsertMapModelDelegate(a);
+				m_QueryInsertMapModelDelegate(mapModel);
 				return;
 			}
 		}
@@ -141,9 +141,9 @@ namespace KERNELLib {
 			}
 		}
         
-        public void QueryInsertSubMap(int a) {
+        public void QueryInsertSubMap(int ID) {
 			if ((m_QueryInsertSubMapDelegate != null)) {
-				m_QueryInsertSubMapDelegate(a);
+				m_QueryInsertSubMapDelegate(ID);
 				return;
 			}
 		}
@@ -163,7 +163,7 @@ namespace KERNELLib {
 		}
         
         /// <summary>
-        /// b is passed by value, so a handler that changes the rectangle does not change the
+        /// newVal is passed by value, so a handler that changes the rectangle does not change the
         /// caller's copy.
         /// </summary>
         public void OnLogicalRectChanged(IMapView mapView, tagRECT newVal) {
@@ -181,8 +181,8 @@ namespace KERNELLib {
 		}
         
         /// <summary>
-        /// The handler gets c by reference, so any value it writes goes back to the caller. With no
-        /// handler attached, c is returned unchanged.
+        /// The handler gets lActCommand by reference, so any value it writes goes back to the caller. With no
+        /// handler attached, lActCommand is returned unchanged.
         /// </summary>
         public void OnPopupMenuCreated(IMapView mapView, int lMenu, ref int lActCommand) {
 			if ((m_OnPopupMenuCreatedDelegate != null)) {
@@ -199,7 +199,7 @@ namespace KERNELLib {
 		}
         
         /// <summary>
-        /// All five arguments, including the unsigned c, go to the handler without any change or
+        /// All five arguments, including the unsigned priority, go to the handler without any change or
         /// range check.
         /// </summary>
         public void OnNextLayerPaint(IMapView mapView, ILayerView layerView, uint priority, int dc, int dcInfo) {
@@ -224,7 +224,7 @@ namespace KERNELLib {
 		}
         
         /// <summary>
-        /// d is a signed byte, so the handler receives values from -128 to 127 only.
+        /// fAborted is a signed byte, so the handler receives values from -128 to 127 only.
         /// </summary>
         public void OnEndPaintExt(IMapView mapView, int dc, int dcInfo, sbyte fAborted) {
 			if ((m_OnEndPaintExtDelegate != null)) {

@@ -64,11 +64,11 @@ namespace KERNELLib
         /// Query methods return void, so the caller gets no answer from them. The only effects are
         /// what the handler does with its arguments, or an exception it throws.
         /// </summary>
-        public void QueryInsertLayerPresenter(ILayerPresenter a)
+        public void QueryInsertLayerPresenter(ILayerPresenter layerPresenter)
         {
             if (m_QueryInsertLayerPresenterDelegate != null)
             {
-                m_QueryInsertLayerPresenterDelegate(a);
+                m_QueryInsertLayerPresenterDelegate(layerPresenter);
                 return;
             }
         }
@@ -91,11 +91,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertLayerModel(ILayerModel a, IMapModel b)
+        public void QueryInsertLayerModel(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_QueryInsertLayerModelDelegate != null)
             {
-                m_QueryInsertLayerModelDelegate(a, b);
+                m_QueryInsertLayerModelDelegate(layerModel, mapModel);
                 return;
             }
         }
@@ -118,11 +118,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertMapModel(IMapModel a)
+        public void QueryInsertMapModel(IMapModel mapModel)
         {
             if (m_QueryInsertMapModelDelegate != null)
             {
-                m_QueryInsertMapModelDelegate(a);
+                m_QueryInsertMapModelDelegate(mapModel);
                 return;
             }
         }
@@ -163,11 +163,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertSubMap(System.Int32 a)
+        public void QueryInsertSubMap(System.Int32 ID)
         {
             if (m_QueryInsertSubMapDelegate != null)
             {
-                m_QueryInsertSubMapDelegate(a);
+                m_QueryInsertSubMapDelegate(ID);
                 return;
             }
         }
@@ -209,8 +209,8 @@ namespace KERNELLib
         }
         
         /// <summary>
-        /// c is passed by reference, so whatever the handler stores in it is what the caller reads
-        /// back. With no handler set, c is returned as it came in.
+        /// lActCommand is passed by reference, so whatever the handler stores in it is what the caller reads
+        /// back. With no handler set, lActCommand is returned as it came in.
         /// </summary>
         public void OnPopupMenuCreated(IMapView mapView, System.Int32 lMenu, ref System.Int32 lActCommand)
         {
@@ -231,7 +231,7 @@ namespace KERNELLib
         }
         
         /// <summary>
-        /// c is unsigned while the other numeric arguments are Int32. It is forwarded without
+        /// priority is unsigned while the other numeric arguments are Int32. It is forwarded without
         /// conversion.
         /// </summary>
         public void OnNextLayerPaint(IMapView mapView, ILayerView layerView, uint priority, System.Int32 dc, System.Int32 dcInfo)
@@ -271,7 +271,7 @@ namespace KERNELLib
         }
         
         /// <summary>
-        /// a is passed by reference, so the handler may replace the string and the new value goes
+        /// serverName is passed by reference, so the handler may replace the string and the new value goes
         /// back to the caller. With no handler set, the original string is returned.
         /// </summary>
         public void OnRemoteError(ref System.String serverName)

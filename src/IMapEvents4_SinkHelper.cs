@@ -96,10 +96,10 @@ namespace KERNELLib
             }
         }
 
-        public void QueryInsertLayerPresenter(ILayerPresenter a)
+        public void QueryInsertLayerPresenter(ILayerPresenter layerPresenter)
         {
             if (m_QueryInsertLayerPresenterDelegate != null) {
-                m_QueryInsertLayerPresenterDelegate(a);
+                m_QueryInsertLayerPresenterDelegate(layerPresenter);
                 return;
             }
         }
@@ -120,10 +120,10 @@ namespace KERNELLib
             }
         }
 
-        public void QueryInsertLayerModel(ILayerModel a, IMapModel b)
+        public void QueryInsertLayerModel(ILayerModel layerModel, IMapModel mapModel)
         {
             if (m_QueryInsertLayerModelDelegate != null) {
-                m_QueryInsertLayerModelDelegate(a, b);
+                m_QueryInsertLayerModelDelegate(layerModel, mapModel);
                 return;
             }
         }
@@ -144,10 +144,10 @@ namespace KERNELLib
             }
         }
 
-        public void QueryInsertMapModel(IMapModel a)
+        public void QueryInsertMapModel(IMapModel mapModel)
         {
             if (m_QueryInsertMapModelDelegate != null) {
-                m_QueryInsertMapModelDelegate(a);
+                m_QueryInsertMapModelDelegate(mapModel);
                 return;
             }
         }
@@ -187,10 +187,10 @@ namespace KERNELLib
         /// <summary>
         /// The integer argument is forwarded unchanged.
         /// </summary>
-        public void QueryInsertSubMap(int a)
+        public void QueryInsertSubMap(int ID)
         {
             if (m_QueryInsertSubMapDelegate != null) {
-                m_QueryInsertSubMapDelegate(a);
+                m_QueryInsertSubMapDelegate(ID);
                 return;
             }
         }

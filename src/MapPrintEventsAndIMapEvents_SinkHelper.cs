@@ -439,11 +439,11 @@ namespace KERNELLib
         /// The Query callbacks return nothing here, so a handler can observe the pending insertion
         /// but has no return value to hand back through this sink.
         /// </summary>
-        public void QueryInsertLayerPresenter(KERNELLib.ILayerPresenter a)
+        public void QueryInsertLayerPresenter(KERNELLib.ILayerPresenter layerPresenter)
         {
             if ((this.m_QueryInsertLayerPresenterDelegate != null))
             {
-                this.m_QueryInsertLayerPresenterDelegate(a);
+                this.m_QueryInsertLayerPresenterDelegate(layerPresenter);
             }
         }
         
@@ -463,11 +463,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertLayerModel(KERNELLib.ILayerModel a, KERNELLib.IMapModel b)
+        public void QueryInsertLayerModel(KERNELLib.ILayerModel layerModel, KERNELLib.IMapModel mapModel)
         {
             if ((this.m_QueryInsertLayerModelDelegate != null))
             {
-                this.m_QueryInsertLayerModelDelegate(a, b);
+                this.m_QueryInsertLayerModelDelegate(layerModel, mapModel);
             }
         }
         
@@ -487,11 +487,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertMapModel(KERNELLib.IMapModel a)
+        public void QueryInsertMapModel(KERNELLib.IMapModel mapModel)
         {
             if ((this.m_QueryInsertMapModelDelegate != null))
             {
-                this.m_QueryInsertMapModelDelegate(a);
+                this.m_QueryInsertMapModelDelegate(mapModel);
             }
         }
         
@@ -527,11 +527,11 @@ namespace KERNELLib
             }
         }
         
-        public void QueryInsertSubMap(int a)
+        public void QueryInsertSubMap(int ID)
         {
             if ((this.m_QueryInsertSubMapDelegate != null))
             {
-                this.m_QueryInsertSubMapDelegate(a);
+                this.m_QueryInsertSubMapDelegate(ID);
             }
         }
         
@@ -572,8 +572,8 @@ namespace KERNELLib
         }
         
         /// <summary>
-        /// c is passed by reference so a handler can write a value that the engine receives when
-        /// this call returns. If no handler is set, c goes back unchanged.
+        /// lActCommand is passed by reference so a handler can write a value that the engine receives when
+        /// this call returns. If no handler is set, lActCommand goes back unchanged.
         /// </summary>
         public void OnPopupMenuCreated(KERNELLib.IMapView mapView, int lMenu, ref int lActCommand)
         {
