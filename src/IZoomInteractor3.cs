@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace KERNELLib
 {
     /// <summary>
-    /// Interface derived from IZoomInteractor2; as an IUnknown-only interface it is bound through
-    /// its vtable, so its members must stay in this order.
+    /// Interface derived from IZoomInteractor2; dual like it, its vtable holds IDispatch's slots
+    /// before these members, so they must stay in this order.
     /// </summary>
     [ComImport]
     [Guid("e8f94edf-ef46-4697-ba7c-5831e3f047e0")]
-    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IZoomInteractor3 : IZoomInteractor2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

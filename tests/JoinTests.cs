@@ -43,5 +43,15 @@ namespace KERNELLib.Tests
             Assert.Empty(problems);
             Assert.Equal(22, types.Count(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)));
         }
+
+        [Fact]
+        public void ADerivedInterfaceKeepsItsBaseMembersInTheBaseSlots()
+        {
+            foreach (MethodInfo inherited in typeof(IZoomInteractor2).GetMethods())
+            {
+                MethodInfo redeclared = typeof(IZoomInteractor3).GetMethod(inherited.Name, inherited.GetParameters().Select(p => p.ParameterType).ToArray());
+                Assert.Equal(inherited.Name + " at " + Marshal.GetComSlotForMethodInfo(inherited), inherited.Name + " at " + Marshal.GetComSlotForMethodInfo(redeclared));
+            }
+        }
     }
 }
